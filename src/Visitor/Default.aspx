@@ -1,0 +1,1 @@
+<%@ Page Title="Home" Language="C#" MasterPageFile="~/Visitor/VisitorMaster.master" %>
