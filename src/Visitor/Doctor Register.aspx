@@ -1,0 +1,1 @@
+<%@ Page Title="Doctor Register" Language="C#" MasterPageFile="~/Visitor/VisitorMaster.master" %>

@@ -1,0 +1,1 @@
+<%@ Page Title="Patient Register" Language="C#" MasterPageFile="~/Visitor/VisitorMaster.master" %>
