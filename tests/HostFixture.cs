@@ -14,7 +14,7 @@ public sealed class HostFixture : IDisposable
         var root = AppContext.BaseDirectory;
         while (!File.Exists(Path.Combine(root, "host", "start")))
             root = Path.GetDirectoryName(root.TrimEnd('/'));
-        host = Process.Start("bash", Path.Combine(root, "host", "start"));
+        host = Process.Start("bash", new[] { Path.Combine(root, "host", "start") });
         var deadline = DateTime.Now.AddMinutes(3);
         while (true)
         {
